@@ -24,13 +24,23 @@ namespace SDSMARTToolbox
                 using (StreamReader sr = new StreamReader(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + @"\LangTest.txt"))
                 {
                     string userLangSetting = sr.ReadLine();
-                    // Only the first line is read; after trimming it must be a culture name the
-                    // system recognizes.
-                    CultureInfo ci = new CultureInfo(userLangSetting.Trim());
-                    // CurrentCulture governs number and date formatting, CurrentUICulture governs
-                    // resource lookup; only this thread changes.
-                    Thread.CurrentThread.CurrentCulture = ci;
-                    Thread.CurrentThread.CurrentUICulture = ci;
+                    // Only the first line is read; an empty file, or a name the system doesn't
+                    // recognize after trimming, leaves the system's culture.
+                    if (userLangSetting != null)
+                    {
+                        try
+                        {
+                            CultureInfo ci = new CultureInfo(userLangSetting.Trim());
+                            // CurrentCulture governs number and date formatting, CurrentUICulture governs
+                            // resource lookup; only this thread changes.
+                            Thread.CurrentThread.CurrentCulture = ci;
+                            Thread.CurrentThread.CurrentUICulture = ci;
+                        }
+                        catch (CultureNotFoundException)
+                        {
+                            // Unknown culture name: the system's culture stays
+                        }
+                    }
                 }
             }
 
